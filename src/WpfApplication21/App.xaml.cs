@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace WpfApplication21
+{
+    public partial class App : Application
+    {
+    }
+}
